@@ -241,9 +241,56 @@ namespace Medusa.models
         public string OsVersion;
 
         [DataMember]
-        public ProcessorT Processor;
+        public ProcessorT Processor = new ProcessorT();
 
         [DataMember]
-        public GraphicCardT GraphicCard;
+        public GraphicCardT GraphicCard = new GraphicCardT();
+    }
+
+    [DataContract]
+    class ProcessorT
+    {
+        [DataMember]
+        public string NumberOfProcessors;
+
+        [DataMember]
+        public string NumberOfLogicalProcessors;
+
+        [DataMember]
+        public string TotalPhysicalMemory;
+
+        [DataMember]
+        public string Caption;
+
+        [DataMember]
+        public string AddressWidth;
+    }
+
+    [DataContract]
+    class GraphicCardT
+    {
+        [DataMember]
+        public string Caption;
+
+        [DataMember]
+        public string Description;
+
+        [DataMember]
+        public string VideoProcessor;
+
+        [DataMember]
+        public string AdapterRAM;
+
+        [DataMember]
+        public string VideoModeDescription;
+
+        [DataMember]
+        public string InstalledDisplayDrivers;
+
+        [DataMember]
+        public string DriverVersion;
+
+        [DataMember]
+        public string DriverDate;
     }
 }

@@ -19,4 +19,24 @@ namespace Medusa.models
         [DataMember]
         public List<PrilarexServiceInfo> PrilarexServices = new List<PrilarexServiceInfo>();
     }
+
+    /// <summary>
+    /// One Prilarex service. IsValid is false when its details could not be read, and
+    /// ServiceQueryError then holds the exception text.
+    /// </summary>
+    [DataContract]
+    public class PrilarexServiceInfo
+    {
+        [DataMember]
+        public string ServiceName;
+
+        [DataMember]
+        public string Status;
+
+        [DataMember]
+        public string ServiceQueryError;
+
+        [DataMember]
+        public bool IsValid;
+    }
 }

@@ -1,0 +1,9 @@
+namespace Medusa.Settings.Ids
+{
+  public enum ModeId
+  {
+    Unknown,
+    Multiplayer,
+    MixedMode
+  }
+}

@@ -1,0 +1,10 @@
+namespace Medusa.Settings.Ids
+{
+  public enum WindowClassId
+  {
+    StandardWithLog,
+    Standard,
+    BusyWaiting,
+    BSOD
+  }
+}
