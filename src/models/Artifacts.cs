@@ -55,7 +55,7 @@ namespace Medusa.models
         {
             try 
             {
-                var subKey = Registry.LocalMachine.OpenSubKey(Config.PRILAREX_UNINSTALLER_REGISTRY_SUBKEY);
+                using var subKey = Registry.LocalMachine.OpenSubKey(Config.PRILAREX_UNINSTALLER_REGISTRY_SUBKEY);
                 // A null subkey means the key is absent, so the uninstaller counts as not present.
                 IsPrilarexAntiCheatUninstallerPresent = subKey == null ? BoolCheckResult.False : BoolCheckResult.True;
             }
@@ -142,8 +142,9 @@ namespace Medusa.models
         public void RunDxDiagBackup()
         {
             var computerInformation = new ComputerInformation();
-            var os = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
-            foreach (var queryObj in os.Get())
+            using var os = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
+            using var osResults = os.Get();
+            foreach (var queryObj in osResults)
             {
                 // A null property becomes an empty piece of the string, not an exception, e.g.
                 // "Windows 10 Version 10.0 SP ." when both service pack values are missing.
@@ -153,8 +154,9 @@ namespace Medusa.models
                                               + "." + queryObj.Properties["ServicePackMinorVersion"].Value?.ToString();
             }
 
-            var cs = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
-            foreach (var queryObj in cs.Get())
+            using var cs = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
+            using var csResults = cs.Get();
+            foreach (var queryObj in csResults)
             {
                 // Processor and GraphicCard are assigned into directly, so ComputerInformation
                 // must create them before this runs.
@@ -163,14 +165,16 @@ namespace Medusa.models
                 computerInformation.Processor.TotalPhysicalMemory = queryObj.Properties["TotalPhysicalMemory"].Value?.ToString();
             }
 
-            var p = new ManagementObjectSearcher("SELECT * FROM Win32_Processor");
-            foreach (var queryObj in p.Get())
+            using var p = new ManagementObjectSearcher("SELECT * FROM Win32_Processor");
+            using var pResults = p.Get();
+            foreach (var queryObj in pResults)
             {
                 computerInformation.Processor.Caption = queryObj.Properties["Caption"].Value?.ToString();
                 computerInformation.Processor.AddressWidth = queryObj.Properties["AddressWidth"].Value?.ToString();
             }
-            var v = new ManagementObjectSearcher("SELECT * FROM Win32_VideoController");
-            foreach (var queryObj in v.Get())
+            using var v = new ManagementObjectSearcher("SELECT * FROM Win32_VideoController");
+            using var vResults = v.Get();
+            foreach (var queryObj in vResults)
             {
                 computerInformation.GraphicCard.Caption = queryObj.Properties["Caption"].Value?.ToString();
                 computerInformation.GraphicCard.Description = queryObj.Properties["Description"].Value?.ToString();
