@@ -21,50 +21,49 @@ namespace Medusa.Settings._20
       // here.
       var errorParameters = ParseUriParameters(s);
 
-      string parameter_error;
+      string parameterValue;
 
-      if (errorParameters.TryGetValue("mode", out parameter_error))
+      if (errorParameters.TryGetValue("mode", out parameterValue))
       {
         var validModes = new List<string>()
         { "mixed-mode", "multiplayer",
         };
 
-        if(!validModes.Contains(parameter_error))
+        if(!validModes.Contains(parameterValue))
           throw new Exception("Unsupported mode (expected " + string.Join(",", validModes.ToArray()) + ")");
 
-        errorOption.ErrorMode = parameter_error;
+        errorOption.ErrorMode = parameterValue;
       }
 
-      if (errorParameters.TryGetValue("class", out parameter_error))
+      if (errorParameters.TryGetValue("class", out parameterValue))
       {
         var validClasses = new List<string>()
         { "waiting", "standard-with-log", "standard", "bsod-report",
         };
 
-        if(!validClasses.Contains(parameter_error))
+        if(!validClasses.Contains(parameterValue))
           throw new Exception("Unsupported class (expected " + string.Join(",", validClasses.ToArray()) + ")");
 
-        errorOption.ErrorClass = parameter_error;
+        errorOption.ErrorClass = parameterValue;
       }
 
-      if (errorParameters.TryGetValue("component", out parameter_error))
+      if (errorParameters.TryGetValue("component", out parameterValue))
       {
         var validComponents = new List<string>()
         { "injectable", "launcher", "service", "uninstaller",
         };
 
-        if(!validComponents.Contains(parameter_error))
+        if(!validComponents.Contains(parameterValue))
           throw new Exception("Unsupported component (expected " + string.Join(",", validComponents.ToArray()) + ")");
 
-        errorOption.ErrorComponent = parameter_error;
+        errorOption.ErrorComponent = parameterValue;
       }
 
-      int intParse;
       // A missing or non-numeric error leaves ComponentErrorId at -1. No component case matches
       // that, so only the class and mode settings apply.
-      if (errorParameters.TryGetValue("error", out parameter_error) && int.TryParse(parameter_error, out intParse))
+      if (errorParameters.TryGetValue("error", out parameterValue) && int.TryParse(parameterValue, out var errorId))
       {
-        errorOption.ComponentErrorId = intParse;
+        errorOption.ComponentErrorId = errorId;
       }
 
       RouteComponentErrorToWindow(options.ErrorOptions, errorOption);
