@@ -68,9 +68,9 @@ namespace Medusa.Viewmodels
         public string Title
         {
             get {
-                var sol = _options.ErrorOptions.ErrorMessage;
+                var errorMessage = _options.ErrorOptions.ErrorMessage;
                 // The two security-setting errors get a different title from every other error.
-                if (sol == ErrorMessageId.KernelDebuggingEnabled || 	sol == ErrorMessageId.DriverSignatureEnforcementDisabled)
+                if (errorMessage == ErrorMessageId.KernelDebuggingEnabled || errorMessage == ErrorMessageId.DriverSignatureEnforcementDisabled)
                     return SecurityDialogLocalization.GetString("something_is_fishy");
                 return CommonLocalization.GetString("something_went_wrong");
             }
