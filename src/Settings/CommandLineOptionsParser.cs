@@ -16,18 +16,17 @@ namespace Medusa.Settings
           continue;
         var arg          = e.Args[argsIndex];
         var nextArg      = e.Args[argsIndex+1];
-        var automationId = 0;
 
         switch(arg)
         {
           // An id that is not a number leaves AutomationID unset. A number outside AutomationIDs
           // becomes None in SetAutomation.
           case "-auto":
-            if(int.TryParse(e.Args[argsIndex+1], out automationId))
+            if(int.TryParse(nextArg, out var automationId))
               options.SetAutomation(automationId);
             break;
           case "-transaction":
-            options.SetTransactionID(e.Args[argsIndex+1]);
+            options.SetTransactionID(nextArg);
             break;
           // If -error appears more than once, each one is parsed into the same options, so later
           // values overwrite earlier ones.
